@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace EastName
+{
+	partial class AboutBox : Form
+	{
+		public AboutBox()
+		{
+			//This call is required by the Windows Form Designer.
+			InitializeComponent();
+
+
+			// These assignments must follow InitializeComponent, which creates the labels and text
+			// box they write to.
+			this.Text = string.Format("关于 {0} ", AssemblyTitle);
+			LabelProductName.Text = AssemblyProduct;
+			// The version shown is this fixed text, not the AssemblyVersion property.
+			LabelVersion.Text = string.Format("版本 {0}", "V2009 Build 12.16");
+			LabelCopyright.Text = AssemblyCopyright;
+			LabelCompanyName.Text = "示例研究室";
+			// The \r\n pairs split the contact text into separate lines.
+			TextBoxContact.Text = "联系方式\r\n\r\n电子邮件：mail@sample-studio.example\r\n示例网主页：www.sample-studio.example\r\n示例网论坛：bbs.sample-studio.example";
+		}
+
+		#region 程序集特性访问器
+
+		public string AssemblyTitle
+		{
+			get;
+		}
+
+		public string AssemblyVersion
+		{
+			get;
+		}
+
+		public string AssemblyDescription
+		{
+			get;
+		}
+
+		public string AssemblyProduct
+		{
+			get;
+		}
+
+		public string AssemblyCopyright
+		{
+			get;
+		}
+
+		public string AssemblyCompany
+		{
+			get;
+		}
+		#endregion
+
+		//Required by the Windows Form Designer
+		private IContainer components;
+		private System.Windows.Forms.TableLayoutPanel TableLayoutPanel1;
+		private System.Windows.Forms.Label LabelProductName;
+		private System.Windows.Forms.Label LabelVersion;
+		private System.Windows.Forms.Label LabelCopyright;
+		private System.Windows.Forms.Label LabelCompanyName;
+		private System.Windows.Forms.TextBox TextBoxContact;
+		private System.Windows.Forms.Button OKButton;
+		private System.Windows.Forms.PictureBox LogoPictureBox;
+		private void OKButton_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+	}
+}

@@ -1,0 +1,50 @@
+/*
+ * Search by stroke count: the input goes into the txtBiHua custom text box, the search button runs
+ * SearchBiHua and the close button closes the form.
+ */
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace EastName
+{
+	public partial class frmBiHuaSearch : Form
+	{
+		private void SearchButton_Click(object sender, EventArgs e)
+		{
+			SearchBiHua();
+		}
+
+		public frmBiHuaSearch(frmMain main)
+		{
+			frmMain = main;
+
+			//This call is required by the Windows Form Designer.
+			InitializeComponent();
+		}
+
+		//Required by the Windows Form Designer
+		private System.ComponentModel.IContainer components;
+
+		private System.Windows.Forms.Button Button1;
+		private System.Windows.Forms.Button Button2;
+		private System.Windows.Forms.Label Label1;
+		private CustomTextBox.CustomTextBox txtBiHua;
+
+		/// <summary>
+		/// Static and shared by all instances; each constructor replaces it, but the field
+		/// initializers below run earlier and see the previous value.
+		/// </summary>
+		static frmMain frmMain = new frmMain();
+		private NameShujv nameShujv = new NameShujv(frmMain);
+		private ModXmZiliao xmZiliao = new ModXmZiliao();
+
+		private string strResult;
+		private void CloseButton_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+	}
+}

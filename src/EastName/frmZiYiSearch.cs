@@ -1,0 +1,52 @@
+/*
+ * Window that looks up what characters mean: the search button hands off to SearchZiYi and the
+ * close button closes the form. Lookups go through the form's own ModXmZiliao and NameShujv
+ * helpers.
+ */
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace EastName
+{
+	public partial class frmZiYiSearch : Form
+	{
+		public frmZiYiSearch(frmMain main)
+		{
+			frmMain = main;
+			Load += new System.EventHandler(frmZiYiSearch_Load);
+
+			//This call is required by the Windows Form Designer.
+			InitializeComponent();
+		}
+
+		//Required by the Windows Form Designer
+		private IContainer components;
+
+		private Button Button1;
+		private Button Button2;
+		private TextBox TextBox1;
+		private Label Label1;
+
+		/// <summary>
+		/// Static, so one frmMain is shared by every instance of this form; each constructor call
+		/// overwrites it with its argument.
+		/// </summary>
+		static frmMain frmMain = new frmMain();
+		private ModXmZiliao xmZiliao = new ModXmZiliao();
+		private NameShujv nameShujv = new NameShujv(frmMain);
+
+		private string strText;
+		private string strTemp;
+		private void SearchButton_Click(object sender, EventArgs e)
+		{
+			SearchZiYi();
+		}
+		private void CloseButton_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+	}
+}
