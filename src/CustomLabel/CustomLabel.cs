@@ -50,6 +50,19 @@ namespace CustomLabel
 		}
 		private Label[] labelItems;
 
+		private void ArrangeLabels()
+		{
+			FlowLayoutPanel1.Controls.Clear();
+			clickLabHandler ??= (sender, e) => ClickLab?.Invoke(sender, e);
+			labelItems = new Label[labelCount];
+			for (int i = 0; i < labelCount; i++)
+			{
+				labelItems[i] = new Label { AutoSize = true, Text = ((string[])labValue)[i], Cursor = Cursors.Hand };
+				labelItems[i].Click += clickLabHandler;
+				FlowLayoutPanel1.Controls.Add(labelItems[i]);
+			}
+		}
+
 		private void CustomLabel_SizeChanged(object sender, EventArgs e)
 		{
 			ArrangeLabels();

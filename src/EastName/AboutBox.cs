@@ -30,32 +30,37 @@ namespace EastName
 
 		public string AssemblyTitle
 		{
-			get;
+			get { return Attr<System.Reflection.AssemblyTitleAttribute>()?.Title; }
 		}
 
 		public string AssemblyVersion
 		{
-			get;
+			get { return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(); }
 		}
 
 		public string AssemblyDescription
 		{
-			get;
+			get { return Attr<System.Reflection.AssemblyDescriptionAttribute>()?.Description; }
 		}
 
 		public string AssemblyProduct
 		{
-			get;
+			get { return Attr<System.Reflection.AssemblyProductAttribute>()?.Product; }
 		}
 
 		public string AssemblyCopyright
 		{
-			get;
+			get { return Attr<System.Reflection.AssemblyCopyrightAttribute>()?.Copyright; }
 		}
 
 		public string AssemblyCompany
 		{
-			get;
+			get { return Attr<System.Reflection.AssemblyCompanyAttribute>()?.Company; }
+		}
+
+		private static T Attr<T>() where T : Attribute
+		{
+			return (T)Attribute.GetCustomAttribute(System.Reflection.Assembly.GetExecutingAssembly(), typeof(T));
 		}
 		#endregion
 

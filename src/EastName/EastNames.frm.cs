@@ -1,7 +1,10 @@
 namespace EastName;
 
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using System.IO;
 using System.Drawing.Printing;
 using System.Security.Permissions;
 using System.Windows.Forms;
@@ -424,6 +427,28 @@ public partial class frmMain : Form
 		new frmQiMing(this).ShowDialog();
 	}
 
+	private void NaneAnalyse_Click(object sender, EventArgs e) => new frmNaneAnalyse(this).ShowDialog();
+
+	private void CompanyEastName_Click(object sender, EventArgs e) => new frmCompanyEastName(this).ShowDialog();
+
+	private void CompanyNameAnalyse_Click(object sender, EventArgs e) => new frmCompanyNameAnalyse(this).ShowDialog();
+
+	private void Tool81_Click(object sender, EventArgs e) => new frm81(this).ShowDialog();
+
+	private void BiHuaSearch_Click(object sender, EventArgs e) => new frmBiHuaSearch(this).ShowDialog();
+
+	private void DanZiBiHua_Click(object sender, EventArgs e) => new frmDanZiBiHua(this).ShowDialog();
+
+	private void ZiYiSearch_Click(object sender, EventArgs e) => new frmZiYiSearch(this).ShowDialog();
+
+	private void TongYin_Click(object sender, EventArgs e) => new frmTongYin(this).ShowDialog();
+
+	private void SanCai_Click(object sender, EventArgs e) => new frmSanCai(this).ShowDialog();
+
+	private void RenGeWaiGe_Click(object sender, EventArgs e) => new frmRenGeWaiGe(this).ShowDialog();
+
+	private void XingMingBiHua_Click(object sender, EventArgs e) => new frmXingMingBiHua(this).ShowDialog();
+
 	private void SelectionButton_Click(object sender, EventArgs e)
 	{
 		new frmSelection().ShowDialog();
@@ -459,5 +484,87 @@ public partial class frmMain : Form
 	private void FontSize1_Click(object sender, EventArgs e)
 	{
 		ChangeFontSize(1);
+	}
+
+	private void frmMain_Load(object sender, EventArgs e)
+	{
+		foreach (FontFamily family in FontFamily.Families)
+		{
+			cboArrFont.Items.Add(family.Name);
+		}
+		cboArrFont.SelectedItem = Font.FontFamily.Name;
+		ShowNames();
+	}
+
+	private void Timer1_Tick(object sender, EventArgs e)
+	{
+		ToolStripStatusLabel4.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+	}
+
+	private void CustomLabel_ClickLab(object sender, EventArgs e)
+	{
+		frmNaneAnalyse form = new frmNaneAnalyse(this, 1);
+		form.TxtName_ = ((Label)sender).Text;
+		form.ShowDialog();
+	}
+
+	/// <summary>
+	/// Puts each name of TempValue.strArray into the list of its score band.
+	/// </summary>
+	public void ShowNames()
+	{
+		List<string>[] bands = { new List<string>(), new List<string>(), new List<string>() };
+		int count = TempValue.strArray == null ? 0 : TempValue.strArray.GetLength(0);
+		for (int i = 0; i < count; i++)
+		{
+			double score = Microsoft.VisualBasic.Conversion.Val(TempValue.strArray[i, 1]);
+			bands[score >= 90 ? 0 : score >= 80 ? 1 : 2].Add(TempValue.strArray[i, 0]);
+		}
+		CustomLabel.CustomLabel[] lists = { CustomLabel1, CustomLabel2, CustomLabel3 };
+		for (int i = 0; i < 3; i++)
+		{
+			lists[i].LabValue = bands[i].ToArray();
+			lists[i].Labels = bands[i].Count;
+		}
+		ToolStripStatusLabel2.Text = "名字：" + count + " 个";
+	}
+
+	private void OpenData()
+	{
+		if (OpenFileDialog1.ShowDialog() != DialogResult.OK)
+		{
+			return;
+		}
+		string[] lines = Array.FindAll(File.ReadAllLines(OpenFileDialog1.FileName), line => line.Trim() != "");
+		TempValue.strArray = new string[lines.Length, 2];
+		for (int i = 0; i < lines.Length; i++)
+		{
+			string[] parts = lines[i].Split('\t');
+			TempValue.strArray[i, 0] = parts[0].Trim();
+			TempValue.strArray[i, 1] = parts.Length > 1 ? parts[1].Trim() : "0";
+		}
+		ShowNames();
+	}
+
+	private void SaveData()
+	{
+		if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
+		{
+			return;
+		}
+		List<string> lines = new List<string>();
+		for (int i = 0; TempValue.strArray != null && i < TempValue.strArray.GetLength(0); i++)
+		{
+			lines.Add(TempValue.strArray[i, 0] + "\t" + TempValue.strArray[i, 1]);
+		}
+		File.WriteAllLines(SaveFileDialog1.FileName, lines);
+	}
+
+	private void ChangeFontSize(int size)
+	{
+		Font font = new Font(cboArrFont.Text, TempValue.ArrFont[size - 1]);
+		CustomLabel1.Font = font;
+		CustomLabel2.Font = font;
+		CustomLabel3.Font = font;
 	}
 }

@@ -721,7 +721,7 @@ internal sealed partial class ModHanzi
 
 internal sealed class TempValue
 {
-	public static int[] ArrFont;
+	public static int[] ArrFont = { 9, 12, 16 };
 
 	public static string[,] strArray;
 

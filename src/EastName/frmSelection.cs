@@ -34,5 +34,22 @@ namespace EastName
 		{
 			Close();
 		}
+
+		private void frmSelection_Load(object sender, EventArgs e)
+		{
+			CheckBox1.Checked = EastName.gbSancaiJieshi;
+			CheckBox2.Checked = EastName.gbMoreInfo;
+			CheckBox3.Checked = EastName.gbBaziInfo;
+			CheckBox4.Checked = EastName.gbxzInfo;
+		}
+
+		private void OKButton_Click(object sender, EventArgs e)
+		{
+			EastName.gbSancaiJieshi = CheckBox1.Checked;
+			EastName.gbMoreInfo = CheckBox2.Checked;
+			EastName.gbBaziInfo = CheckBox3.Checked;
+			EastName.gbxzInfo = CheckBox4.Checked;
+			Close();
+		}
 	}
 }

@@ -98,5 +98,57 @@ namespace EastName
 		{
 			PrintPreviewDialog1.ShowDialog();
 		}
+
+		private void InitForm()
+		{
+			PrintDialog1.Document = PrintDocument1;
+			PrintPreviewDialog1.Document = PrintDocument1;
+			PageSetupDialog1.Document = PrintDocument1;
+		}
+
+		private void SaveText()
+		{
+			if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			if (SaveFileDialog1.FileName.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase))
+			{
+				rtbShow.SaveFile(SaveFileDialog1.FileName);
+			}
+			else
+			{
+				System.IO.File.WriteAllText(SaveFileDialog1.FileName, rtbShow.Text);
+			}
+		}
+
+		private void PrintText()
+		{
+			if (PrintDialog1.ShowDialog() == DialogResult.OK)
+			{
+				PrintDocument1.Print();
+			}
+		}
+
+		private void PrintDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+		{
+			printPosition = rtbShow.Print(printPosition, rtbShow.TextLength, e);
+			e.HasMorePages = printPosition < rtbShow.TextLength;
+		}
+
+		private static frmShow shared;
+
+		/// <summary>
+		/// Shows a result text in the one reused result window, as a dialog.
+		/// </summary>
+		public static void ShowText(string text)
+		{
+			if (shared == null || shared.IsDisposed)
+			{
+				shared = new frmShow();
+			}
+			shared.rtbShow.Text = text;
+			shared.ShowDialog();
+		}
 	}
 }

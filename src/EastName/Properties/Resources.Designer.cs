@@ -26,7 +26,14 @@ namespace EastName.Properties
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		internal static global::System.Resources.ResourceManager ResourceManager
 		{
-			get;
+			get
+			{
+				if (resourceMan == null)
+				{
+					resourceMan = new global::System.Resources.ResourceManager("EastName.Properties.Resources", typeof(Resources).Assembly);
+				}
+				return resourceMan;
+			}
 		}
 
 		/// <summary>
@@ -51,7 +58,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap about
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("about", resourceCulture); }
 		}
 
 		/// <summary>
@@ -59,7 +66,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap bbs
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("bbs", resourceCulture); }
 		}
 
 		/// <summary>
@@ -67,7 +74,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap check
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("check", resourceCulture); }
 		}
 
 		/// <summary>
@@ -75,7 +82,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap CopyRight212_212
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("CopyRight212_212", resourceCulture); }
 		}
 
 		/// <summary>
@@ -83,7 +90,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap homepage_
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("homepage_", resourceCulture); }
 		}
 
 		/// <summary>
@@ -91,7 +98,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap OPEN
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("OPEN", resourceCulture); }
 		}
 
 		/// <summary>
@@ -99,7 +106,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap pageSetup
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("pageSetup", resourceCulture); }
 		}
 
 		/// <summary>
@@ -107,7 +114,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap pbz
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("pbz", resourceCulture); }
 		}
 
 		/// <summary>
@@ -115,7 +122,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap pibazi
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("pibazi", resourceCulture); }
 		}
 
 		/// <summary>
@@ -123,7 +130,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap PRINT
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("PRINT", resourceCulture); }
 		}
 
 		/// <summary>
@@ -131,7 +138,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap printview
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("printview", resourceCulture); }
 		}
 
 		/// <summary>
@@ -139,7 +146,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap SAVE
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("SAVE", resourceCulture); }
 		}
 
 		/// <summary>
@@ -147,7 +154,7 @@ namespace EastName.Properties
 		/// </summary>
 		internal static global::System.Drawing.Bitmap tool
 		{
-			get;
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("tool", resourceCulture); }
 		}
 	}
 }

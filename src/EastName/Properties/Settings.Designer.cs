@@ -19,5 +19,10 @@ namespace EastName.Properties
 		{
 			InitializeStatic();
 		}
+
+		private static void InitializeStatic()
+		{
+			defaultInstance = (Settings)Synchronized(new Settings());
+		}
 	}
 }

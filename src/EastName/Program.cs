@@ -1,0 +1,14 @@
+namespace EastName;
+
+using System;
+using System.Windows.Forms;
+
+internal static class Program
+{
+	[STAThread]
+	private static void Main()
+	{
+		Application.EnableVisualStyles();
+		Application.Run(new frmMain());
+	}
+}
