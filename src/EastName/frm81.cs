@@ -54,5 +54,30 @@ namespace EastName
 		{
 			Close();
 		}
+
+		private void frm81_Load(object sender, EventArgs e)
+		{
+			ToolTip1.SetToolTip(txtInput, "输入一个数字，大于81时按减去80计");
+		}
+
+		private void ShowResult()
+		{
+			int n = NameShujv.funcShuru(txtInput.Text, "一个数字", 9999);
+			if (n > 0)
+			{
+				strResult = NameShujv.funcShuText("数理", n) + (n > 81 ? n + " 按 " + NameShujv.funcShu81(n) + " 计\r\n" : "");
+				frmShow.ShowText(strResult);
+			}
+		}
+
+		private void ShowList()
+		{
+			strResult = "";
+			for (int n = 1; n <= 81; n++)
+			{
+				strResult += NameShujv.funcShuText(n.ToString(), n);
+			}
+			frmShow.ShowText(strResult);
+		}
 	}
 }

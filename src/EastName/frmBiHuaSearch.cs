@@ -46,5 +46,15 @@ namespace EastName
 		{
 			Close();
 		}
+
+		private void SearchBiHua()
+		{
+			int n = NameShujv.funcShuru(txtBiHua.Text, "笔画数", NameShujv.cMostBihuashu);
+			if (n > 0)
+			{
+				strResult = n + "画的字：" + (ModHanzi.gstrHanzi[n] == "" ? "字库中没有" : ModHanzi.gstrHanzi[n]);
+				frmShow.ShowText(strResult);
+			}
+		}
 	}
 }

@@ -54,5 +54,21 @@ namespace EastName
 		}
 
 		private string strResult;
+
+		private void frmRenGeWaiGe_Load(object sender, EventArgs e)
+		{
+			ActiveControl = txtRenGe;
+		}
+
+		private void Calculate()
+		{
+			int ren, wai;
+			if ((ren = NameShujv.funcShuru(txtRenGe.Text, "人格数", 999)) == 0 || (wai = NameShujv.funcShuru(txtWaiGe.Text, "外格数", 999)) == 0)
+			{
+				return;
+			}
+			strResult = "人格与外格：" + ModXmZiliao.gstrRenwaigeshj[5 * NameShujv.funcWuxing(wai) + NameShujv.funcWuxing(ren)].Replace(",", "，") + "\r\n" + NameShujv.funcShuText("人格", ren) + NameShujv.funcShuText("外格", wai);
+			frmShow.ShowText(strResult);
+		}
 	}
 }

@@ -53,6 +53,19 @@ public partial class frmSanCai : Form
 		Close();
 	}
 
+	private void ShowSanCai()
+	{
+		int tian, ren, di;
+		if ((tian = NameShujv.funcShuru(txtYi.Text, "天格数", 999)) == 0 || (ren = NameShujv.funcShuru(txtLiu.Text, "人格数", 999)) == 0 || (di = NameShujv.funcShuru(txtSan.Text, "地格数", 999)) == 0)
+		{
+			return;
+		}
+		int t = NameShujv.funcWuxing(tian), r = NameShujv.funcWuxing(ren), d = NameShujv.funcWuxing(di);
+		string[] sancai = ModXmZiliao.gstrSancaishj[25 * t + 5 * r + d].Split(',');
+		tempString = "天格" + tian + "，人格" + ren + "，地格" + di + "\r\n三才：" + NameShujv.mstrSanCaiwx[t] + NameShujv.mstrSanCaiwx[r] + NameShujv.mstrSanCaiwx[d] + "，" + sancai[0] + "\r\n" + sancai[1];
+		frmShow.ShowText(tempString);
+	}
+
 	public string useString()
 	{
 		return sharedString;

@@ -52,4 +52,31 @@ public partial class frmTongYin : Form
 	{
 		Close();
 	}
+
+	private void FrmTongYin_Load(object sender, EventArgs e)
+	{
+		ActiveControl = TextBox1;
+	}
+
+	private void FindHomophones()
+	{
+		string[] shuju = NameShujv.funcZiShuju(TextBox1.Text);
+		if (shuju == null)
+		{
+			return;
+		}
+		char[] shengdiao = "12345".ToCharArray();
+		string yin = shuju[0].Split(',')[1].TrimEnd(shengdiao);
+		tempString = "";
+		for (int n = 1; n <= NameShujv.cMostBihuashu; n++)
+		{
+			string[] zis = ModHanzi.gstrHanziShuju[n].Split('|');
+			for (int i = 0; i < ModHanzi.gstrHanzi[n].Length; i++)
+			{
+				tempString += zis[i].Split(',')[0].TrimEnd(shengdiao) == yin ? ModHanzi.gstrHanzi[n][i].ToString() : "";
+			}
+		}
+		setString(tempString);
+		frmShow.ShowText("与“" + TextBox1.Text.Trim() + "”同音（" + yin + "）的字：" + useString());
+	}
 }

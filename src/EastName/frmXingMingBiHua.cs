@@ -54,6 +54,24 @@ namespace EastName
 		private System.Windows.Forms.RadioButton RadioButton2;
 
 		private string strResult;
+
+		private void frmXingMingBiHua_Load(object sender, EventArgs e)
+		{
+			RadioButton1.Checked = true;
+		}
+
+		private void Calculate()
+		{
+			int xing1, xing2 = 0, ming1, ming2 = 0;
+			if ((xing1 = NameShujv.funcShuru(CustomTextBox1.Text, "姓的笔画数", 30)) == 0 || RadioButton2.Checked && (xing2 = NameShujv.funcShuru(CustomTextBox2.Text, "复姓第二字的笔画数", 30)) == 0 ||
+				(ming1 = NameShujv.funcShuru(CustomTextBox3.Text, "名第一字的笔画数", 30)) == 0 || CustomTextBox4.Text != "" && (ming2 = NameShujv.funcShuru(CustomTextBox4.Text, "名第二字的笔画数", 30)) == 0)
+			{
+				return;
+			}
+			nameShujv.subWuge(xing1, xing2, ming1, ming2);
+			strResult = nameShujv.funcWugeText();
+			frmShow.ShowText(strResult);
+		}
 		private void CalculateButton_Click(object sender, EventArgs e)
 		{
 			Calculate();

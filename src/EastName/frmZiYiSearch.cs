@@ -48,5 +48,26 @@ namespace EastName
 		{
 			Close();
 		}
+
+		private void frmZiYiSearch_Load(object sender, EventArgs e)
+		{
+			ActiveControl = TextBox1;
+		}
+
+		private void SearchZiYi()
+		{
+			string[] shuju = NameShujv.funcZiShuju(TextBox1.Text);
+			if (shuju != null)
+			{
+				strTemp = TextBox1.Text.Trim();
+				strText = "";
+				for (int i = 0; i < shuju.Length; i++)
+				{
+					string[] zi = shuju[i].Split(',');
+					strText += strTemp[i] + "：拼音 " + zi[1] + "，" + zi[0] + "画，五行" + zi[2] + "，字义：" + zi[4] + "\r\n";
+				}
+				frmShow.ShowText(strText);
+			}
+		}
 	}
 }

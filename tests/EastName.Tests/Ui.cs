@@ -35,10 +35,11 @@ static class Ui
 	public static T Dialog<T>(Action open, Action<T> act = null) where T : Form
 	{
 		T found = null;
+		Form[] before = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray();
 		EventHandler idle = null;
 		idle = (s, e) =>
 		{
-			found = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+			found = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !before.Contains(f));
 			if (found == null) return;
 			Application.Idle -= idle;
 			act?.Invoke(found);
@@ -48,6 +49,14 @@ static class Ui
 		open();
 		Application.Idle -= idle;
 		return found;
+	}
+
+	// What a button shows: the result window's text, or "!" and the message of a message box.
+	public static string Output(Action open)
+	{
+		string text = null;
+		Dialog<Form>(open, f => text = f is EastName.frmShow show ? show.txtShow.Text : "!" + Get<string>(f, "msgbox_text"));
+		return text;
 	}
 
 	public static T Get<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
