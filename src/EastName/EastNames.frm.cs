@@ -508,9 +508,7 @@ public partial class frmMain : Form
 		form.ShowDialog();
 	}
 
-	/// <summary>
-	/// Puts each name of TempValue.strArray into the list of its score band.
-	/// </summary>
+	// Puts each name of TempValue.strArray into the list of its score band.
 	public void ShowNames()
 	{
 		List<string>[] bands = { new List<string>(), new List<string>(), new List<string>() };

@@ -17,9 +17,7 @@ internal sealed partial class NameShujv
 		cMostMingziZushu = 100;
 	}
 
-	/// <summary>
-	/// Resets the working values of one analysis.
-	/// </summary>
+	// Resets the working values of one analysis.
 	private void Fuzhi()
 	{
 		gbshuruerror = false;
@@ -30,9 +28,7 @@ internal sealed partial class NameShujv
 		gstrSancai = gstrSancaiWuxing = "";
 	}
 
-	/// <summary>
-	/// A number over 81 counts as n − 80.
-	/// </summary>
+	// A number over 81 counts as n − 80.
 	public static int funcShu81(int n)
 	{
 		while (n > 81)
@@ -42,19 +38,13 @@ internal sealed partial class NameShujv
 		return n;
 	}
 
-	/// <summary>
-	/// The 五行 of a number by its last digit, as an index over 木火土金水.
-	/// </summary>
+	// The 五行 of a number by its last digit, as an index over 木火土金水.
 	public static int funcWuxing(int n) => Array.IndexOf(mstrSanCaiwx, ShuziWuxing[n % 10]);
 
-	/// <summary>
-	/// How b stands to a over 木火土金水: 0 比和, 1 a 生 b, 2 a 克 b, 3 b 克 a, 4 b 生 a.
-	/// </summary>
+	// How b stands to a over 木火土金水: 0 比和, 1 a 生 b, 2 a 克 b, 3 b 克 a, 4 b 生 a.
 	public static int funcGuanxi(int a, int b) => (b - a + 5) % 5;
 
-	/// <summary>
-	/// The strokes of a character and its record 拼音,五行,性别,字义; 0 and null when the data lacks it.
-	/// </summary>
+	// The strokes of a character and its record 拼音,五行,性别,字义; 0 and null when the data lacks it.
 	public static int funcBihua(char zi, out string shuju)
 	{
 		for (int n = 1; n <= cMostBihuashu; n++)
@@ -70,9 +60,7 @@ internal sealed partial class NameShujv
 		return 0;
 	}
 
-	/// <summary>
-	/// Reads a whole number from text; outside 1..max it says what to fix and gives 0.
-	/// </summary>
+	// Reads a whole number from text; outside 1..max it says what to fix and gives 0.
 	public static int funcShuru(string text, string what, int max)
 	{
 		int.TryParse(text, out int n);
@@ -84,18 +72,14 @@ internal sealed partial class NameShujv
 		return n;
 	}
 
-	/// <summary>
-	/// Says what to fix in the input.
-	/// </summary>
+	// Says what to fix in the input.
 	public static void subCuowu(string text)
 	{
 		Interaction.MsgBox(text, MsgBoxStyle.Exclamation, "输入有误");
 	}
 
-	/// <summary>
-	/// Each character's record 笔画,拼音,五行,性别,字义, or null after a message when the text is empty
-	/// or holds a character the data lacks.
-	/// </summary>
+	// Each character's record 笔画,拼音,五行,性别,字义, or null after a message when the text is empty or holds
+	// a character the data lacks.
 	public static string[] funcZiShuju(string text)
 	{
 		text = text.Trim();
@@ -118,11 +102,9 @@ internal sealed partial class NameShujv
 		return shuju;
 	}
 
-	/// <summary>
-	/// Strokes of a name into gintXingmingBihua, then its five grids. fuxing 0 finds a compound
-	/// surname by gstrdanfuxing; shoudong holds strokes chosen by hand (0 = from the data). A
-	/// wrong name or a character the data lacks sets gbshuruerror and gstrText.
-	/// </summary>
+	// Strokes of a name into gintXingmingBihua, then its five grids. fuxing 0 finds a compound
+	// surname by gstrdanfuxing; shoudong holds strokes chosen by hand (0 = from the data). A wrong
+	// name or a character the data lacks sets gbshuruerror and gstrText.
 	public bool funcXingming(string name, int fuxing, int[] shoudong)
 	{
 		Fuzhi();
@@ -151,10 +133,8 @@ internal sealed partial class NameShujv
 		return !gbshuruerror;
 	}
 
-	/// <summary>
-	/// The five grids, 三才 and the score from the strokes (xing2 0 for a single surname, ming2 0 for
-	/// a single given name).
-	/// </summary>
+	// The five grids, 三才 and the score from the strokes (xing2 0 for a single surname, ming2 0 for a
+	// single given name).
 	public void subWuge(int xing1, int xing2, int ming1, int ming2)
 	{
 		IntTiangeshu = xing2 == 0 ? xing1 + 1 : xing1 + xing2;
@@ -170,14 +150,10 @@ internal sealed partial class NameShujv
 
 	private static int funcDefen(string jixiong) => jixiong == "吉" ? 20 : jixiong == "半吉" ? 10 : 0;
 
-	/// <summary>
-	/// One number's line: its 五行, 吉凶 and meaning.
-	/// </summary>
+	// One number's line: its 五行, 吉凶 and meaning.
 	public static string funcShuText(string name, int n) => name + "：" + n + "（" + ShuziWuxing[n % 10] + "）" + ModXmZiliao.gstrGeren81Shu[funcShu81(n), 0] + "，" + ModXmZiliao.gstrGeren81Shu[funcShu81(n), 1] + "\r\n";
 
-	/// <summary>
-	/// The five grids, 三才 (with its explanation when gbSancaiJieshi), the 人外 relation and the score.
-	/// </summary>
+	// The five grids, 三才 (with its explanation when gbSancaiJieshi), the 人外 relation and the score.
 	public string funcWugeText()
 	{
 		string[] sancai = gstrSancai.Split(',');
@@ -197,10 +173,8 @@ internal sealed partial class ModXmZiliao
 		gstrRenwaigeshj = new string[25];
 	}
 
-	/// <summary>
-	/// The 81 numbers, and the 三才 (25·天 + 5·人 + 地) and 人格–外格 (5·外 + 人) relations over
-	/// 木火土金水: 相生 or 比和 is good, 相克 bad.
-	/// </summary>
+	// The 81 numbers, and the 三才 (25·天 + 5·人 + 地) and 人格–外格 (5·外 + 人) relations over 木火土金水: 相生 or 比和
+	// is good, 相克 bad.
 	private void funcInitShuju()
 	{
 		string[] shu = ("吉,万物开泰，天地始成|凶,混沌未定，分离动摇|吉,进取如意，名利双收|凶,困苦艰难，万事难成|吉,阴阳和合，福寿绵长|吉,天德地祥，家门隆昌" +

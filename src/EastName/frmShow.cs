@@ -138,9 +138,7 @@ namespace EastName
 
 		private static frmShow shared;
 
-		/// <summary>
-		/// Shows a result text in the one reused result window, as a dialog.
-		/// </summary>
+		// Shows a result text in the one reused result window, as a dialog.
 		public static void ShowText(string text)
 		{
 			if (shared == null || shared.IsDisposed)

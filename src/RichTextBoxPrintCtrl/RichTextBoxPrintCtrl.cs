@@ -9,10 +9,8 @@ namespace RichTextBoxPrintCtrl
 {
 	public class RichTextBoxPrintCtrl : RichTextBox
 	{
-		/// <summary>
-		/// Draws as much of the text from charFrom to charTo as fits the page's margins and returns
-		/// the index of the first character not printed.
-		/// </summary>
+		// Draws as much of the text from charFrom to charTo as fits the page's margins and returns the
+		// index of the first character not printed.
 		public int Print(int charFrom, int charTo, PrintPageEventArgs e)
 		{
 			string text = Text.Substring(charFrom, charTo - charFrom);

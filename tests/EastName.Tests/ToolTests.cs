@@ -10,7 +10,7 @@ public class ToolTests
 	static string[] Tool<T>(string open, params string[][] runs) where T : Form
 	{
 		string[] shown = new string[runs.Length];
-		Ui.Run(() => Ui.Dialog<T>(() => Ui.Call(new frmMain(), open, null, EventArgs.Empty), form =>
+		Ui.Run(() => Ui.Dialog<T>(() => Ui.Click(new frmMain(), open), form =>
 		{
 			for (int r = 0; r < runs.Length; r++)
 			{

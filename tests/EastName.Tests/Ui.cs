@@ -61,5 +61,7 @@ static class Ui
 
 	public static T Get<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
 
+	public static void Click(object owner, string handler) => Call(owner, handler, null, EventArgs.Empty);
+
 	public static object Call(object owner, string name, params object[] args) => owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(owner, args);
 }
