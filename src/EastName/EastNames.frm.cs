@@ -425,6 +425,7 @@ public partial class frmMain : Form
 	private void QiMing_Click(object sender, EventArgs e)
 	{
 		new frmQiMing(this).ShowDialog();
+		ShowNames();
 	}
 
 	private void NaneAnalyse_Click(object sender, EventArgs e) => new frmNaneAnalyse(this).ShowDialog();

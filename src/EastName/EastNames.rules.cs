@@ -150,16 +150,29 @@ internal sealed partial class NameShujv
 
 	private static int funcDefen(string jixiong) => jixiong == "吉" ? 20 : jixiong == "半吉" ? 10 : 0;
 
+	// The analysis of the name funcXingming last read: strokes, grids, and each character's 五行,
+	// 拼音 and 字义, the chart and the star sign as the 选项 flags choose.
+	public string funcFenxiText(string name)
+	{
+		string text = "姓名：" + name + "\r\n笔画：" + string.Join(" ", name.Select((zi, i) => zi + gintXingmingBihua[i].ToString())) + "\r\n", more = "";
+		foreach (char zi in name)
+		{
+			more += !EastName.gbMoreInfo ? "" : funcBihua(zi, out string s) == 0 ? zi + "：字库中没有\r\n" : zi + "：" + s.Split(',')[0] + "，五行" + s.Split(',')[1] + "，字义：" + s.Split(',')[3] + "\r\n";
+		}
+		return text + funcWugeText(more + (EastName.gbBaziInfo ? EastName.strXmfxBaziText : "") + (EastName.gbxzInfo ? EastName.strXmfxXzText : ""));
+	}
+
 	// One number's line: its 五行, 吉凶 and meaning.
 	public static string funcShuText(string name, int n) => name + "：" + n + "（" + ShuziWuxing[n % 10] + "）" + ModXmZiliao.gstrGeren81Shu[funcShu81(n), 0] + "，" + ModXmZiliao.gstrGeren81Shu[funcShu81(n), 1] + "\r\n";
 
-	// The five grids, 三才 (with its explanation when gbSancaiJieshi), the 人外 relation and the score.
-	public string funcWugeText()
+	// The five grids, 三才 (with its explanation when gbSancaiJieshi), the 人外 relation, more, and the
+	// score.
+	public string funcWugeText(string more = "")
 	{
 		string[] sancai = gstrSancai.Split(',');
 		return funcShuText("天格", IntTiangeshu) + funcShuText("人格", IntRengeshu) + funcShuText("地格", IntDigeshu) + funcShuText("外格", IntWaigeshu) + funcShuText("总格", IntZonggeshu) +
 			"三才：" + gstrSancaiWuxing + "，" + sancai[0] + (EastName.gbSancaiJieshi ? "。" + sancai[1] : "") + "\r\n" +
-			"人格与外格：" + ModXmZiliao.gstrRenwaigeshj[5 * funcWuxing(IntWaigeshu) + funcWuxing(IntRengeshu)].Split(',')[1] + "\r\n" +
+			"人格与外格：" + ModXmZiliao.gstrRenwaigeshj[5 * funcWuxing(IntWaigeshu) + funcWuxing(IntRengeshu)].Split(',')[1] + "\r\n" + more +
 			"姓名评分：" + gintXingmingDefen + "分\r\n";
 	}
 }

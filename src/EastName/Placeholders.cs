@@ -24,16 +24,6 @@ internal sealed partial class EastName
 	public static void subGm() => throw new NotImplementedException();
 	public static void subMr() => throw new NotImplementedException();
 	public static void subMm() => throw new NotImplementedException();
-	private void Allvar_init() => throw new NotImplementedException();
-	private void Allvar_init19() => throw new NotImplementedException();
-	private void InitCalendar() => throw new NotImplementedException();
-	private void InitSome() => throw new NotImplementedException();
-	private void initxiyongshen() => throw new NotImplementedException();
-}
-
-sealed partial class ModCalendar
-{
-	private static void InitializeStatic() => throw new NotImplementedException();
 }
 
 public partial class frmCompanyEastName
@@ -42,16 +32,6 @@ public partial class frmCompanyEastName
 }
 
 public partial class frmCompanyNameAnalyse
-{
-	private void InitializeComponent() => throw new NotImplementedException();
-}
-
-public partial class frmNaneAnalyse
-{
-	private void InitializeComponent() => throw new NotImplementedException();
-}
-
-public partial class frmQiMing
 {
 	private void InitializeComponent() => throw new NotImplementedException();
 }

@@ -6,6 +6,7 @@
  */
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -89,6 +90,30 @@ namespace EastName
 		private void CloseButton_Click(object sender, EventArgs e)
 		{
 			Close();
+		}
+
+		// Opened from a name that 起名 gave (mode 1): its sex and birth date as 起名 had them.
+		private void frmNaneAnalyse_Load(object sender, EventArgs e)
+		{
+			ComboBox[] boxes = { ComboBox1, ComboBox3, ComboBox4, ComboBox5, ComboBox6, ComboBox7, ComboBox8, ComboBox9 };
+			for (int i = 0; analyseMode == 1 && NameShujv.gstrQimingShuRu != null && i < boxes.Length; i++)
+			{
+				boxes[i].Text = NameShujv.gstrQimingShuRu[i];
+			}
+		}
+
+		private void AnalyseButton_Click(object sender, EventArgs e)
+		{
+			int[] shoudong = new[] { ComboBox10, ComboBox11, ComboBox12, ComboBox13 }.Select(box => (int)Conversion.Val(box.Text)).ToArray();
+			if (!nameShujv.funcXingming(txtName.Text, ComboBox2.SelectedIndex, shoudong))
+			{
+				NameShujv.subCuowu(NameShujv.gstrText);
+			}
+			else if (eastName.funcBazi(new[] { ComboBox1, ComboBox3, ComboBox4, ComboBox5, ComboBox6, ComboBox7, ComboBox8, ComboBox9 }.Select(box => box.Text).ToArray()))
+			{
+				strResult = nameShujv.funcFenxiText(txtName.Text.Trim());
+				frmShow.ShowText(strResult);
+			}
 		}
 
 

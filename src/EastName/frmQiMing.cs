@@ -5,7 +5,9 @@
  * ModXmZiliao is built with no arguments.
  */
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -80,6 +82,69 @@ namespace EastName
 		private string strResult;
 		private void CloseButton_Click(object sender, EventArgs e)
 		{
+			Close();
+		}
+
+		// Keeps the stroke combinations whose ticked grids pass, then takes characters of those counts
+		// whose 性别 fits and whose 五行 is 喜, best scores first, into TempValue.strArray.
+		private void QiMingButton_Click(object sender, EventArgs e)
+		{
+			string[] xing = NameShujv.funcZiShuju(TextBox1.Text);
+			string[] shuru = new[] { ComboBox1, ComboBox3, ComboBox4, ComboBox5, ComboBox6, ComboBox7, ComboBox8, ComboBox9 }.Select(box => box.Text).ToArray();
+			if (xing == null || !eastName.funcBazi(shuru))
+			{
+				return;
+			}
+			frmMain.NameNum = ComboBox2.SelectedIndex + 1;
+			NameShujv.gstrQimingShuRu = shuru;
+			string[] pass = ComboBox10.SelectedIndex == 0 ? new[] { "吉" } : new[] { "吉", "半吉" };
+			int first = (int)Conversion.Val(ComboBox11.Text), last = (int)Conversion.Val(ComboBox12.Text), count = 0, two = frmMain.NameNum - 1;
+			NameShujv.mintQumingBihuashu = new int[NameShujv.cMostMingziZushu, 2];
+			NameShujv.mintQumingWugeZuheshu = new int[NameShujv.cMostMingziZushu, 1];
+			for (int m1 = 1; m1 <= 30; m1++)
+			{
+				for (int m2 = two; m2 <= 30 * two && count < NameShujv.cMostMingziZushu; m2++)
+				{
+					nameShujv.subWuge(int.Parse(xing[0].Split(',')[0]), xing.Length > 1 ? int.Parse(xing[1].Split(',')[0]) : 0, m1, m2);
+					int[] grids = { NameShujv.IntRengeshu, NameShujv.IntDigeshu, NameShujv.IntWaigeshu, NameShujv.IntZonggeshu };
+					CheckBox[] checks = { CheckBox1, CheckBox2, CheckBox3, CheckBox4 };
+					if ((first == 0 || first == m1) && (last == 0 || last == Math.Max(m1 * (1 - two), m2)) && (!CheckBox5.Checked || pass.Contains(NameShujv.gstrSancai.Split(',')[0])) &&
+						Enumerable.Range(0, 4).All(i => !checks[i].Checked || pass.Contains(ModXmZiliao.gstrGeren81Shu[NameShujv.funcShu81(grids[i]), 0])))
+					{
+						NameShujv.mintQumingBihuashu[count, 0] = m1;
+						NameShujv.mintQumingBihuashu[count, 1] = m2;
+						NameShujv.mintQumingWugeZuheshu[count++, 0] = NameShujv.gintXingmingDefen;
+					}
+				}
+			}
+			bool[] xi = { EastName.gbximu, EastName.gbxihuo, EastName.gbxitu, EastName.gbxijin, EastName.gbxishui };
+			string Zi(int n) => new string(ModHanzi.gstrHanzi[n].Where((zi, i) =>
+			{
+				string[] shuju = ModHanzi.gstrHanziShuju[n].Split('|')[i].Split(',');
+				return (shuju[2] == "通" || shuju[2] == ComboBox1.Text) && xi[Array.IndexOf(NameShujv.mstrSanCaiwx, shuju[1])];
+			}).ToArray());
+			List<string> names = new List<string>();
+			foreach (int k in Enumerable.Range(0, count).OrderByDescending(k => NameShujv.mintQumingWugeZuheshu[k, 0]))
+			{
+				string a = Zi(NameShujv.mintQumingBihuashu[k, 0]), b = two == 1 ? Zi(NameShujv.mintQumingBihuashu[k, 1]) : "-";
+				for (int i = 0; a != "" && b != "" && i < Math.Max(a.Length, b.Length) && names.Count < int.Parse(ComboBox13.Text) * 2; i++)
+				{
+					if (a[i % a.Length] != b[i % b.Length])
+					{
+						names.AddRange(new[] { TextBox1.Text.Trim() + a[i % a.Length] + (two == 1 ? b[i % b.Length].ToString() : ""), NameShujv.mintQumingWugeZuheshu[k, 0].ToString() });
+					}
+				}
+			}
+			if (names.Count == 0)
+			{
+				NameShujv.subCuowu("没有合乎条件的名字，请放宽条件。");
+				return;
+			}
+			TempValue.strArray = new string[names.Count / 2, 2];
+			for (int i = 0; i < names.Count; i++)
+			{
+				TempValue.strArray[i / 2, i % 2] = names[i];
+			}
 			Close();
 		}
 
