@@ -150,6 +150,9 @@ internal sealed partial class NameShujv
 
 	private static int funcDefen(string jixiong) => jixiong == "吉" ? 20 : jixiong == "半吉" ? 10 : 0;
 
+	// A line per character of text: its strokes and 五行, from its funcZiShuju record.
+	public static string funcZiBihuaText(string text, string[] shuju) => string.Concat(shuju.Select((s, i) => text.Trim()[i] + "：" + s.Split(',')[0] + "画，五行" + s.Split(',')[2] + "\r\n"));
+
 	// The analysis of the name funcXingming last read: strokes, grids, and each character's 五行,
 	// 拼音 and 字义, the chart and the star sign as the 选项 flags choose.
 	public string funcFenxiText(string name)

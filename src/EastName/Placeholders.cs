@@ -25,13 +25,3 @@ internal sealed partial class EastName
 	public static void subMr() => throw new NotImplementedException();
 	public static void subMm() => throw new NotImplementedException();
 }
-
-public partial class frmCompanyEastName
-{
-	private void InitializeComponent() => throw new NotImplementedException();
-}
-
-public partial class frmCompanyNameAnalyse
-{
-	private void InitializeComponent() => throw new NotImplementedException();
-}

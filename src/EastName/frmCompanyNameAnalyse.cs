@@ -6,6 +6,7 @@
  */
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -62,6 +63,18 @@ namespace EastName
 		private void frmCompanyNameAnalyse_Load(object sender, EventArgs e)
 		{
 			TextBox1.Focus();
+		}
+
+		// The full name, each 字号 character's strokes and 五行, and the 字号's total as an 81 number.
+		private void AnalyseButton_Click(object sender, EventArgs e)
+		{
+			string[] shuju = NameShujv.funcZiShuju(TextBox2.Text);
+			if (shuju != null)
+			{
+				strResult = "公司名：" + TextBox1.Text.Trim() + TextBox2.Text.Trim() + TextBox3.Text.Trim() + "\r\n" + NameShujv.funcZiBihuaText(TextBox2.Text, shuju) +
+					NameShujv.funcShuText("字号总笔画", shuju.Sum(s => int.Parse(s.Split(',')[0])));
+				frmShow.ShowText(strResult);
+			}
 		}
 	}
 }

@@ -52,12 +52,7 @@ namespace EastName
 			string[] shuju = NameShujv.funcZiShuju(TextBox1.Text);
 			if (shuju != null)
 			{
-				strTemp = TextBox1.Text.Trim();
-				strText = "";
-				for (int i = 0; i < shuju.Length; i++)
-				{
-					strText += strTemp[i] + "：" + shuju[i].Split(',')[0] + "画，五行" + shuju[i].Split(',')[2] + "\r\n";
-				}
+				strText = NameShujv.funcZiBihuaText(TextBox1.Text, shuju);
 				frmShow.ShowText(strText);
 			}
 		}

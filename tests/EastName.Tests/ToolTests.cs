@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using EastName;
 using Xunit;
@@ -82,5 +83,33 @@ public class ToolTests
 			new[] { "RadioButton2", "", "CustomTextBox1", "15", "CustomTextBox2", "17", "CustomTextBox3", "10", "CustomTextBox4", "" });
 		Assert.Matches("天格：12.*\r\n人格：19.*\r\n地格：20.*\r\n外格：13.*\r\n总格：31", shown[0]);
 		Assert.Matches("天格：32.*\r\n人格：27.*\r\n地格：11.*\r\n外格：16.*\r\n总格：42", shown[1]);
+	}
+
+	[Fact]
+	public void CompanyNameAnalysisTotalsTheZihao()
+	{
+		string[] shown = Tool<frmCompanyNameAnalyse>("CompanyNameAnalyse_Click", new[] { "TextBox1", "上海", "TextBox2", "华盛", "TextBox3", "贸易有限公司" }, new[] { "TextBox2", "" }, new[] { "TextBox2", "华鬼" });
+		Assert.Equal("公司名：上海华盛贸易有限公司\r\n华：14画，五行木\r\n盛：12画，五行金\r\n字号总笔画：26（土）凶，变怪奇异，波澜重叠\r\n", shown[0]);
+		Assert.Equal("!请输入汉字。", shown[1]);
+		Assert.StartsWith("!字库中没有“鬼”", shown[2]);
+	}
+
+	[Fact]
+	public void CompanyNamesHaveLuckyTotalsAndTheChosenFirstCharacter()
+	{
+		string[] shown = Tool<frmCompanyEastName>("CompanyEastName_Click", new[] { "TextBox1", "北京", "ComboBox1", "科技" }, new[] { "TextBox2", "华" });
+		foreach (string text in shown)
+		{
+			string[] lines = text.Trim().Split('\n');
+			Assert.InRange(lines.Length, 20, 101);
+			foreach (string line in lines.Skip(1))
+			{
+				Assert.Matches("^北京(..)科技　[0-9]+ 吉", line);
+				int total = line.Substring(2, 2).Sum(zi => NameShujv.funcBihua(zi, out _));
+				Assert.Equal("吉", ModXmZiliao.gstrGeren81Shu[NameShujv.funcShu81(total), 0]);
+				Assert.Contains(total + " 吉", line);
+			}
+		}
+		Assert.All(shown[1].Trim().Split('\n').Skip(1), line => Assert.StartsWith("北京华", line));
 	}
 }
