@@ -1,4 +1,4 @@
-// The birth chart (八字): the tables it reads, and the chart of one birth.
+// The birth chart (八字): the tables it reads and the chart of one birth; and the articles.
 namespace EastName;
 
 using System;
@@ -118,4 +118,45 @@ internal sealed partial class EastName
 		strXmfxXzText = "星座：" + gstrXingzuo + "\r\n";
 		return true;
 	}
+
+	// The 姓名学 and 国学 articles, shown in the main window from the Html folder beside the program.
+	private static void subHtml(string name) => frmMain.htmlShow.Navigate(Application.StartupPath + "\\Html\\" + name + ".htm");
+
+	public static void subLiaofan() => subHtml("Liaofan");
+
+	public static void SubSanshiYGJ() => subHtml("SanshiYGJ");
+
+	public static void Xinmingge() => subHtml("Xinmingge");
+
+	public static void SubErshisixiao() => subHtml("Ershisixiao");
+
+	public static void SubDizigui() => subHtml("Dizigui");
+
+	public static void SubTaishangGYP() => subHtml("TaishangGYP");
+
+	public static void subXmqy() => subHtml("Xmqy");
+
+	public static void subXmmy() => subHtml("Xmmy");
+
+	public static void subWxsz() => subHtml("Wxsz");
+
+	public static void subXmzh() => subHtml("Xmzh");
+
+	public static void subSlas() => subHtml("Slas");
+
+	public static void subWgpx() => subHtml("Wgpx");
+
+	public static void sub81shu() => subHtml("Shu81");
+
+	public static void subTdr() => subHtml("Tdr");
+
+	public static void subXmxg() => subHtml("Xmxg");
+
+	public static void subQm() => subHtml("Qm");
+
+	public static void subGm() => subHtml("Gm");
+
+	public static void subMr() => subHtml("Mr");
+
+	public static void subMm() => subHtml("Mm");
 }

@@ -266,6 +266,7 @@ public partial class frmMain : Form
 	public frmMain()
 	{
 		InitializeComponent();
+		new EastName(this);
 	}
 
 	public int NameNum

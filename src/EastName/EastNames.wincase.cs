@@ -669,7 +669,8 @@ internal sealed partial class EastName
 
 	public EastName(frmMain mainForm)
 	{
-		frmMain = mainForm;
+		// Keeps the first main window it is given: the visible one, not the hidden ones the forms build.
+		frmMain ??= mainForm;
 		Allvar_init();
 		Allvar_init19();
 		InitCalendar();

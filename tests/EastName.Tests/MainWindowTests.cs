@@ -1,8 +1,10 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using EastName;
 using Xunit;
@@ -94,5 +96,28 @@ public class MainWindowTests
 			} while (page.HasMorePages && ++pages < 100);
 		}
 		Assert.InRange(pages, 2, 98);
+	});
+
+	[Fact]
+	public void ArticlesOpenInTheVisibleMainWindowAlsoAfterAFormWasOpened() => Ui.Run(() =>
+	{
+		new frmMain();
+		FieldInfo kept = typeof(global::EastName.EastName).GetField("frmMain", BindingFlags.NonPublic | BindingFlags.Static);
+		frmMain main = (frmMain)kept.GetValue(null);
+		Ui.Dialog<frm81>(() => Ui.Click(new frmMain(), "Tool81_Click"));
+		Assert.Same(main, kept.GetValue(null));
+		FieldInfo ready = typeof(WebBrowserBase).GetField("documentReady", BindingFlags.NonPublic | BindingFlags.Instance);
+		object clickKey = typeof(ToolStripItem).GetField("ClickEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+		MenuStrip menu = Ui.Get<MenuStrip>(main, "MenuStrip1");
+		ToolStripItem[] articles = new[] { 4, 5 }.SelectMany(i => ((ToolStripMenuItem)menu.Items[i]).DropDownItems.Cast<ToolStripItem>()).ToArray();
+		Assert.Equal(19, articles.Length);
+		foreach (ToolStripItem item in articles)
+		{
+			ready.SetValue(main.htmlShow, true);
+			item.PerformClick();
+			Assert.False((bool)ready.GetValue(main.htmlShow), item.Text);
+			string handler = ((EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(item))[clickKey].Method.Name;
+			Assert.Contains("<h2>" + item.Text + "</h2>", File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Html", handler.Replace("_Click", ".htm"))));
+		}
 	});
 }
