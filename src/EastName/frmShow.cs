@@ -144,6 +144,8 @@ namespace EastName
 			if (shared == null || shared.IsDisposed)
 			{
 				shared = new frmShow();
+				// Mono keeps a modal form's loop running when it is only hidden; a dialog result ends it.
+				shared.VisibleChanged += (sender, e) => shared.DialogResult = shared.Visible ? DialogResult.None : DialogResult.Cancel;
 			}
 			shared.rtbShow.Text = text;
 			shared.ShowDialog();

@@ -83,7 +83,11 @@ public class MainWindowTests
 	public void ResultWindowShowsTextAndPrintsItPageByPage() => Ui.Run(() =>
 	{
 		string text = string.Concat(Enumerable.Repeat("姓名分析结果一行文字。\n", 200));
-		frmShow show = Ui.Dialog<frmShow>(() => frmShow.ShowText(text));
+		frmShow show = Ui.Dialog<frmShow>(() => frmShow.ShowText(text), f =>
+		{
+			Ui.Get<ToolStrip>(f, "ToolStrip1").Items[5].PerformClick();
+			Assert.Equal(DialogResult.Cancel, f.DialogResult);
+		});
 		Assert.Equal(text, show.txtShow.Text);
 		int pages = 0;
 		PrintPageEventArgs page;
