@@ -99,13 +99,14 @@ namespace EastName
 			NameShujv.gstrQimingShuRu = shuru;
 			string[] pass = ComboBox10.SelectedIndex == 0 ? new[] { "吉" } : new[] { "吉", "半吉" };
 			int first = (int)Conversion.Val(ComboBox11.Text), last = (int)Conversion.Val(ComboBox12.Text), count = 0, two = frmMain.NameNum - 1;
+			int[] xingBihua = xing.Select(s => int.Parse(s.Split(',')[0])).Concat(new[] { 0 }).ToArray();
 			NameShujv.mintQumingBihuashu = new int[NameShujv.cMostMingziZushu, 2];
 			NameShujv.mintQumingWugeZuheshu = new int[NameShujv.cMostMingziZushu, 1];
 			for (int m1 = 1; m1 <= 30; m1++)
 			{
 				for (int m2 = two; m2 <= 30 * two && count < NameShujv.cMostMingziZushu; m2++)
 				{
-					nameShujv.subWuge(int.Parse(xing[0].Split(',')[0]), xing.Length > 1 ? int.Parse(xing[1].Split(',')[0]) : 0, m1, m2);
+					nameShujv.subWuge(xingBihua[0], xingBihua[1], m1, m2);
 					int[] grids = { NameShujv.IntRengeshu, NameShujv.IntDigeshu, NameShujv.IntWaigeshu, NameShujv.IntZonggeshu };
 					CheckBox[] checks = { CheckBox1, CheckBox2, CheckBox3, CheckBox4 };
 					if ((first == 0 || first == m1) && (last == 0 || last == Math.Max(m1 * (1 - two), m2)) && (!CheckBox5.Checked || pass.Contains(NameShujv.gstrSancai.Split(',')[0])) &&
