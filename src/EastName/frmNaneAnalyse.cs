@@ -92,10 +92,13 @@ namespace EastName
 			Close();
 		}
 
+		// 性别 and the birth date's boxes, in the order funcBazi and 起名's inputs take them.
+		private ComboBox[] ShengriBoxes => new[] { ComboBox1, ComboBox3, ComboBox4, ComboBox5, ComboBox6, ComboBox7, ComboBox8, ComboBox9 };
+
 		// Opened from a name that 起名 gave (mode 1): its sex and birth date as 起名 had them.
 		private void frmNaneAnalyse_Load(object sender, EventArgs e)
 		{
-			ComboBox[] boxes = { ComboBox1, ComboBox3, ComboBox4, ComboBox5, ComboBox6, ComboBox7, ComboBox8, ComboBox9 };
+			ComboBox[] boxes = ShengriBoxes;
 			for (int i = 0; analyseMode == 1 && NameShujv.gstrQimingShuRu != null && i < boxes.Length; i++)
 			{
 				boxes[i].Text = NameShujv.gstrQimingShuRu[i];
@@ -109,7 +112,7 @@ namespace EastName
 			{
 				NameShujv.subCuowu(NameShujv.gstrText);
 			}
-			else if (eastName.funcBazi(new[] { ComboBox1, ComboBox3, ComboBox4, ComboBox5, ComboBox6, ComboBox7, ComboBox8, ComboBox9 }.Select(box => box.Text).ToArray()))
+			else if (eastName.funcBazi(ShengriBoxes.Select(box => box.Text).ToArray()))
 			{
 				strResult = nameShujv.funcFenxiText(txtName.Text.Trim());
 				frmShow.ShowText(strResult);
