@@ -16,6 +16,7 @@ namespace EastName
 		public frm81(frmMain main)
 		{
 			frmMain = main;
+			nameShujv = new NameShujv(frmMain);
 			Load += new System.EventHandler(frm81_Load);
 
 			//This call is required by the Windows Form Designer.
@@ -37,7 +38,7 @@ namespace EastName
 
 		static frmMain frmMain = new frmMain();
 		private string strTemp;
-		private NameShujv nameShujv = new NameShujv(frmMain);
+		private NameShujv nameShujv;
 		private ModXmZiliao xmZiliao = new ModXmZiliao();
 
 		private string strResult;

@@ -20,6 +20,7 @@ namespace EastName
 		public frmBiHuaSearch(frmMain main)
 		{
 			frmMain = main;
+			nameShujv = new NameShujv(frmMain);
 
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
@@ -34,11 +35,11 @@ namespace EastName
 		private CustomTextBox.CustomTextBox txtBiHua;
 
 		/// <summary>
-		/// Static and shared by all instances; each constructor replaces it, but the field
-		/// initializers below run earlier and see the previous value.
+		/// Static and shared by all instances; each constructor replaces it and then
+		/// builds the helper below from it.
 		/// </summary>
 		static frmMain frmMain = new frmMain();
-		private NameShujv nameShujv = new NameShujv(frmMain);
+		private NameShujv nameShujv;
 		private ModXmZiliao xmZiliao = new ModXmZiliao();
 
 		private string strResult;

@@ -18,6 +18,8 @@ namespace EastName
 		public frmCompanyEastName(frmMain main)
 		{
 			frmMain = main;
+			eastName = new EastName(frmMain);
+			nameShujv = new NameShujv(frmMain);
 
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
@@ -38,13 +40,13 @@ namespace EastName
 
 		/// <summary>
 		/// Shared by all instances and replaced by each constructor call; the helper fields are
-		/// built from it before that replacement happens.
+		/// built from it after that replacement.
 		/// </summary>
 		static frmMain frmMain = new frmMain();
 		private string strResult;
-		private EastName eastName = new EastName(frmMain);
+		private EastName eastName;
 		private ModXmZiliao xmZiliao = new ModXmZiliao();
-		private NameShujv nameShujv = new NameShujv(frmMain);
+		private NameShujv nameShujv;
 		public string txtName
 		{
 			get;

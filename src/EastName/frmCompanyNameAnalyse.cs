@@ -18,6 +18,8 @@ namespace EastName
 		public frmCompanyNameAnalyse(frmMain main)
 		{
 			frmMain = main;
+			eastName = new EastName(frmMain);
+			nameShujv = new NameShujv(frmMain);
 			Load += new System.EventHandler(frmCompanyNameAnalyse_Load);
 
 			//This call is required by the Windows Form Designer.
@@ -43,9 +45,9 @@ namespace EastName
 		/// One frmMain shared by every instance; each new form overwrites it.
 		/// </summary>
 		static frmMain frmMain = new frmMain();
-		private EastName eastName = new EastName(frmMain);
+		private EastName eastName;
 		private ModXmZiliao xmZiliao = new ModXmZiliao();
-		private NameShujv nameShujv = new NameShujv(frmMain);
+		private NameShujv nameShujv;
 		public string TxtName
 		{
 			get;

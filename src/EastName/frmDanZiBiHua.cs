@@ -15,6 +15,7 @@ namespace EastName
 		public frmDanZiBiHua(frmMain main)
 		{
 			frmMain = main;
+			nameShujv = new NameShujv(frmMain);
 
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
@@ -30,10 +31,9 @@ namespace EastName
 
 		static frmMain frmMain = new frmMain();
 		/// <summary>
-		/// Instance field initializers run before the constructor body, so this NameShujv gets the
-		/// static frmMain as it stood before the constructor assigns main.
+		/// Built by the constructor from the static frmMain once it holds main.
 		/// </summary>
-		private NameShujv nameShujv = new NameShujv(frmMain);
+		private NameShujv nameShujv;
 		private string strTemp;
 		private ModXmZiliao xmZiliao = new ModXmZiliao();
 

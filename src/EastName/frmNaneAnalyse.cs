@@ -19,6 +19,8 @@ namespace EastName
 		public frmNaneAnalyse(frmMain main)
 		{
 			frmMain = main;
+			eastName = new EastName(frmMain);
+			nameShujv = new NameShujv(frmMain);
 
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
@@ -46,9 +48,9 @@ namespace EastName
 		/// frmMain here, and each constructor then overwrites it with the form it was given.
 		/// </summary>
 		static frmMain frmMain = new frmMain();
-		private EastName eastName = new EastName(frmMain);
+		private EastName eastName;
 		private ModXmZiliao xmZiliao = new ModXmZiliao();
-		private NameShujv nameShujv = new NameShujv(frmMain);
+		private NameShujv nameShujv;
 		private System.Windows.Forms.Label Label1;
 		private System.Windows.Forms.Label Label2;
 		private System.Windows.Forms.Label Label3;
@@ -124,6 +126,8 @@ namespace EastName
 		public frmNaneAnalyse(frmMain main, int mode)
 		{
 			frmMain = main;
+			eastName = new EastName(frmMain);
+			nameShujv = new NameShujv(frmMain);
 
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();

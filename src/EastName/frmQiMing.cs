@@ -20,6 +20,8 @@ namespace EastName
 		public frmQiMing(frmMain main)
 		{
 			frmMain = main;
+			eastName = new EastName(frmMain);
+			nameShujv = new NameShujv(frmMain);
 
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
@@ -28,11 +30,9 @@ namespace EastName
 		//Required by the Windows Form Designer
 		private IContainer components;
 		/// <summary>
-		/// Although the static frmMain is declared further down, static fields are set up before
-		/// any instance exists, so this initializer already sees a frmMain object; it is the one
-		/// the static holds before this constructor's assignment, not main.
+		/// Built by the constructor from the static frmMain once it holds main.
 		/// </summary>
-		private EastName eastName = new EastName(frmMain);
+		private EastName eastName;
 		private ModXmZiliao xmZiliao = new ModXmZiliao();
 		private System.Windows.Forms.ComboBox ComboBox1;
 		private System.Windows.Forms.ComboBox ComboBox2;
@@ -49,7 +49,7 @@ namespace EastName
 		private System.Windows.Forms.Button Button1;
 		private System.Windows.Forms.Button Button2;
 		private System.Windows.Forms.ComboBox ComboBox13;
-		private NameShujv nameShujv = new NameShujv(frmMain);
+		private NameShujv nameShujv;
 		private System.Windows.Forms.Label Label1;
 		private System.Windows.Forms.Label Label2;
 		private System.Windows.Forms.Label Label3;

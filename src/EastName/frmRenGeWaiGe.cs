@@ -17,6 +17,7 @@ namespace EastName
 		public frmRenGeWaiGe(frmMain main)
 		{
 			frmMain = main;
+			nameShujv = new NameShujv(frmMain);
 			Load += new System.EventHandler(frmRenGeWaiGe_Load);
 
 			//This call is required by the Windows Form Designer.
@@ -27,7 +28,7 @@ namespace EastName
 		private IContainer components;
 
 		static frmMain frmMain = new frmMain();
-		private NameShujv nameShujv = new NameShujv(frmMain);
+		private NameShujv nameShujv;
 		private ModXmZiliao xmZiliao = new ModXmZiliao();
 		/// <summary>
 		/// Get-only, so outside code can read txtOther but not assign it.

@@ -33,13 +33,14 @@ public partial class frmSanCai : Form
 
 	public string txtOther => Conversions.ToString(Operators.ConcatenateObject(txtLiu.Text, txtSan.Text));
 
-	private NameShujv nameShujv = new NameShujv(frmMain);
+	private NameShujv nameShujv;
 
 	private ModXmZiliao modXmZiliao = new ModXmZiliao();
 
 	public frmSanCai(frmMain mainForm)
 	{
 		frmMain = mainForm;
+		nameShujv = new NameShujv(frmMain);
 		InitializeComponent();
 	}
 

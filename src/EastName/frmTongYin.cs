@@ -22,13 +22,14 @@ public partial class frmTongYin : Form
 
 	private string sharedString;
 
-	private NameShujv nameShujv = new NameShujv(frmMain);
+	private NameShujv nameShujv;
 
 	private ModXmZiliao modXmZiliao = new ModXmZiliao();
 
 	public frmTongYin(frmMain mainForm)
 	{
 		frmMain = mainForm;
+		nameShujv = new NameShujv(frmMain);
 		Load += new EventHandler(FrmTongYin_Load);
 		InitializeComponent();
 	}

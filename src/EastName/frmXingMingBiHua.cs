@@ -18,6 +18,7 @@ namespace EastName
 		public frmXingMingBiHua(frmMain main)
 		{
 			frmMain = main;
+			nameShujv = new NameShujv(frmMain);
 			Load += new System.EventHandler(frmXingMingBiHua_Load);
 
 			//This call is required by the Windows Form Designer.
@@ -32,7 +33,7 @@ namespace EastName
 		/// overwrites it for every instance.
 		/// </summary>
 		static frmMain frmMain = new frmMain();
-		private NameShujv nameShujv = new NameShujv(frmMain);
+		private NameShujv nameShujv;
 		private ModXmZiliao xmZiliao = new ModXmZiliao();
 		public string txtOther
 		{

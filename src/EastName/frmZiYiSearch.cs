@@ -16,6 +16,7 @@ namespace EastName
 		public frmZiYiSearch(frmMain main)
 		{
 			frmMain = main;
+			nameShujv = new NameShujv(frmMain);
 			Load += new System.EventHandler(frmZiYiSearch_Load);
 
 			//This call is required by the Windows Form Designer.
@@ -36,7 +37,7 @@ namespace EastName
 		/// </summary>
 		static frmMain frmMain = new frmMain();
 		private ModXmZiliao xmZiliao = new ModXmZiliao();
-		private NameShujv nameShujv = new NameShujv(frmMain);
+		private NameShujv nameShujv;
 
 		private string strText;
 		private string strTemp;
