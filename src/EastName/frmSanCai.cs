@@ -25,13 +25,13 @@ public partial class frmSanCai : Form
 
 	private Label Label3;
 
-	private CustomTextBox.CustomTextBox txtYi;
+	private CustomTextBox.CustomTextBox txtTianGe;
 
-	private CustomTextBox.CustomTextBox txtLiu;
+	private CustomTextBox.CustomTextBox txtRenGe;
 
-	private CustomTextBox.CustomTextBox txtSan;
+	private CustomTextBox.CustomTextBox txtDiGe;
 
-	public string txtOther => Conversions.ToString(Operators.ConcatenateObject(txtLiu.Text, txtSan.Text));
+	public string txtOther => Conversions.ToString(Operators.ConcatenateObject(txtRenGe.Text, txtDiGe.Text));
 
 	private NameShujv nameShujv;
 
@@ -57,7 +57,7 @@ public partial class frmSanCai : Form
 	private void ShowSanCai()
 	{
 		int tian, ren, di;
-		if ((tian = NameShujv.funcShuru(txtYi.Text, "天格数", 999)) == 0 || (ren = NameShujv.funcShuru(txtLiu.Text, "人格数", 999)) == 0 || (di = NameShujv.funcShuru(txtSan.Text, "地格数", 999)) == 0)
+		if ((tian = NameShujv.funcShuru(txtTianGe.Text, "天格数", 999)) == 0 || (ren = NameShujv.funcShuru(txtRenGe.Text, "人格数", 999)) == 0 || (di = NameShujv.funcShuru(txtDiGe.Text, "地格数", 999)) == 0)
 		{
 			return;
 		}

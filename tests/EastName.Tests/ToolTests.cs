@@ -66,7 +66,7 @@ public class ToolTests
 	[Fact]
 	public void SanCaiOfThreeGrids()
 	{
-		Assert.StartsWith("天格12，人格18，地格16\r\n三才：木金土，半吉", Tool<frmSanCai>("SanCai_Click", new[] { "txtYi", "12", "txtLiu", "18", "txtSan", "16" })[0]);
+		Assert.StartsWith("天格12，人格18，地格16\r\n三才：木金土，半吉", Tool<frmSanCai>("SanCai_Click", new[] { "txtTianGe", "12", "txtRenGe", "18", "txtDiGe", "16" })[0]);
 	}
 
 	[Fact]
