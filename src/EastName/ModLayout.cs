@@ -33,7 +33,7 @@ internal sealed class ModLayout
 	}
 
 	// The numbers from..to as list items, after the given first items.
-	public static object[] Range(int from, int to, params object[] first) => first.Concat(Enumerable.Range(from, to - from + 1).Select(n => (object)n.ToString())).ToArray();
+	public static object[] Range(int from, int to, params object[] first) => first.Concat(Enumerable.Range(from, to - from + 1).Select(n => n.ToString())).ToArray();
 
 	// The birth date's boxes with their labels: 历法, 年, 月, 日, 时, 分, 闰月.
 	public static Control[] Shengri(out ComboBox lifa, out ComboBox year, out ComboBox month, out ComboBox day, out ComboBox hour, out ComboBox minute, out ComboBox runyue)

@@ -3,7 +3,6 @@ namespace EastName;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 
 public partial class frmSanCai : Form
 {
@@ -31,7 +30,7 @@ public partial class frmSanCai : Form
 
 	private CustomTextBox.CustomTextBox txtDiGe;
 
-	public string txtOther => Conversions.ToString(Operators.ConcatenateObject(txtRenGe.Text, txtDiGe.Text));
+	public string txtOther => txtRenGe.Text + txtDiGe.Text;
 
 	private NameShujv nameShujv;
 
