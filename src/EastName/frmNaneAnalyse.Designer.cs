@@ -24,10 +24,10 @@ partial class frmNaneAnalyse
 		ComboBox2 = ModLayout.Combo("自动", "单姓", "复姓");
 		Control[] shengri = ModLayout.Shengri(out ComboBox3, out ComboBox4, out ComboBox5, out ComboBox6, out ComboBox7, out ComboBox8, out ComboBox9);
 		Label11 = new Label { Text = "各字笔画（字库中没有的字）" };
-		ComboBox10 = ModLayout.Combo(ModLayout.Range(1, 30, "自动"));
-		ComboBox11 = ModLayout.Combo(ModLayout.Range(1, 30, "自动"));
-		ComboBox12 = ModLayout.Combo(ModLayout.Range(1, 30, "自动"));
-		ComboBox13 = ModLayout.Combo(ModLayout.Range(1, 30, "自动"));
+		ComboBox10 = ModLayout.Combo(ModLayout.Range(1, NameShujv.cMostBihuashu, "自动"));
+		ComboBox11 = ModLayout.Combo(ModLayout.Range(1, NameShujv.cMostBihuashu, "自动"));
+		ComboBox12 = ModLayout.Combo(ModLayout.Range(1, NameShujv.cMostBihuashu, "自动"));
+		ComboBox13 = ModLayout.Combo(ModLayout.Range(1, NameShujv.cMostBihuashu, "自动"));
 		Button1 = new Button { Text = "分析" };
 		Button1.Click += AnalyseButton_Click;
 		Button2 = new Button { Text = "关闭" };

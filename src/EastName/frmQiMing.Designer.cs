@@ -27,9 +27,9 @@ partial class frmQiMing
 		Label11 = new Label { Text = "标准" };
 		ComboBox10 = ModLayout.Combo("只取吉", "吉与半吉");
 		Label12 = new Label { Text = "首字笔画" };
-		ComboBox11 = ModLayout.Combo(ModLayout.Range(1, 30, "不限"));
+		ComboBox11 = ModLayout.Combo(ModLayout.Range(1, NameShujv.cMostBihuashu, "不限"));
 		Label13 = new Label { Text = "末字笔画" };
-		ComboBox12 = ModLayout.Combo(ModLayout.Range(1, 30, "不限"));
+		ComboBox12 = ModLayout.Combo(ModLayout.Range(1, NameShujv.cMostBihuashu, "不限"));
 		Label14 = new Label { Text = "数量" };
 		ComboBox13 = ModLayout.Combo("30", "60", "100");
 		Label15 = new Label { Text = "须合标准：" };

@@ -102,9 +102,9 @@ namespace EastName
 			int[] xingBihua = xing.Select(s => int.Parse(s.Split(',')[0])).Concat(new[] { 0 }).ToArray();
 			NameShujv.mintQumingBihuashu = new int[NameShujv.cMostMingziZushu, 2];
 			NameShujv.mintQumingWugeZuheshu = new int[NameShujv.cMostMingziZushu, 1];
-			for (int m1 = 1; m1 <= 30; m1++)
+			for (int m1 = 1; m1 <= NameShujv.cMostBihuashu; m1++)
 			{
-				for (int m2 = two; m2 <= 30 * two && count < NameShujv.cMostMingziZushu; m2++)
+				for (int m2 = two; m2 <= NameShujv.cMostBihuashu * two && count < NameShujv.cMostMingziZushu; m2++)
 				{
 					nameShujv.subWuge(xingBihua[0], xingBihua[1], m1, m2);
 					int[] grids = { NameShujv.IntRengeshu, NameShujv.IntDigeshu, NameShujv.IntWaigeshu, NameShujv.IntZonggeshu };

@@ -64,8 +64,8 @@ namespace EastName
 		private void Calculate()
 		{
 			int xing1, xing2 = 0, ming1, ming2 = 0;
-			if ((xing1 = NameShujv.funcShuru(CustomTextBox1.Text, "姓的笔画数", 30)) == 0 || RadioButton2.Checked && (xing2 = NameShujv.funcShuru(CustomTextBox2.Text, "复姓第二字的笔画数", 30)) == 0 ||
-				(ming1 = NameShujv.funcShuru(CustomTextBox3.Text, "名第一字的笔画数", 30)) == 0 || CustomTextBox4.Text != "" && (ming2 = NameShujv.funcShuru(CustomTextBox4.Text, "名第二字的笔画数", 30)) == 0)
+			if ((xing1 = NameShujv.funcShuru(CustomTextBox1.Text, "姓的笔画数", NameShujv.cMostBihuashu)) == 0 || RadioButton2.Checked && (xing2 = NameShujv.funcShuru(CustomTextBox2.Text, "复姓第二字的笔画数", NameShujv.cMostBihuashu)) == 0 ||
+				(ming1 = NameShujv.funcShuru(CustomTextBox3.Text, "名第一字的笔画数", NameShujv.cMostBihuashu)) == 0 || CustomTextBox4.Text != "" && (ming2 = NameShujv.funcShuru(CustomTextBox4.Text, "名第二字的笔画数", NameShujv.cMostBihuashu)) == 0)
 			{
 				return;
 			}
